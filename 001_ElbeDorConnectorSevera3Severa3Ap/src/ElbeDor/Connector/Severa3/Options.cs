@@ -46,9 +46,14 @@ namespace ElbeDor.Connector.Severa3 {
         /// <summary>
         /// This enum has no Flags attribute, so combined values such as NewOnly | IncludeInactive
         /// (3) print as a number rather than as member names. The bitwise OR still works.
-        /// Severa3Api.AccountGetOptions has the same members and values.
+        /// Severa3Api.AccountGetOptions has the same members and values, less Allactive and Synchronizable.
         /// </summary>
         None = 0,
+        
+        /// <summary>
+        /// Get all active companies. The same as None, as inactive companies are excluded by default.
+        /// </summary>
+        Allactive = 0,
         
         /// <summary>
         /// Get only companies created after the last update.
@@ -69,6 +74,11 @@ namespace ElbeDor.Connector.Severa3 {
         /// Exclude accounts that don't have a won case modified since last update.
         /// </summary>
         ExcludeWithNoWonCases = 8,
+        
+        /// <summary>
+        /// Get only companies that can be synchronized.
+        /// </summary>
+        Synchronizable = 16,
         
         /// <summary>
         /// Check changes to the account's account group since last update, regardless of modified date of the account. This makes it possible to update deleted companies and companies not in an account group properly. 

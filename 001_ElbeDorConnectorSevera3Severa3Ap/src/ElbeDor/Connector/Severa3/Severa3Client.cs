@@ -2304,8 +2304,8 @@ namespace ElbeDor.Connector.Severa3
  }
  }
  /// <summary>
- /// A null number returns null without a call. attachmentOnly selects exportTypeAttachmentOnly;
- /// otherwise exportTypePreview is used.
+ /// A null number returns null without a call. attachmentOnly selects AttachmentOnly;
+ /// otherwise All is used.
  /// </summary>
  public byte[] GetInvoicePdf(int? number, bool attachmentOnly = false)
  {
@@ -2317,7 +2317,7 @@ namespace ElbeDor.Connector.Severa3
  {
  try
  {
- return InvoiceClient.GetInvoicePdf(number.Value, null, attachmentOnly ? InvoicePdfGetOptions.exportTypeAttachmentOnly : InvoicePdfGetOptions.exportTypePreview);
+ return InvoiceClient.GetInvoicePdf(number.Value, null, attachmentOnly ? InvoicePdfGetOptions.AttachmentOnly : InvoicePdfGetOptions.All);
  }
  catch (FaultException<NotFoundException>)
  {
@@ -2338,7 +2338,7 @@ namespace ElbeDor.Connector.Severa3
  {
  try
  {
- return InvoiceClient.GetInvoicePdfByInvoiceGUID(invoiceGuid, attachmentOnly ? InvoicePdfGetOptions.exportTypeAttachmentOnly : InvoicePdfGetOptions.exportTypePreview);
+ return InvoiceClient.GetInvoicePdfByInvoiceGUID(invoiceGuid, attachmentOnly ? InvoicePdfGetOptions.AttachmentOnly : InvoicePdfGetOptions.All);
  }
  catch (FaultException<NotFoundException>)
  {
