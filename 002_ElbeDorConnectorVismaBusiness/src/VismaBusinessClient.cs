@@ -19,9 +19,9 @@ namespace ElbeDor.Connector.VismaBusiness
             {
                 var departmentSelection = conn.UseTable(DepartmentTable).SelectRows();
                 // The stored changed date has only day precision, so this filter keeps every row
-                // changed on or after the day after the local date of fromUtc; GetChangesSince
+                // changed on or after the local date of fromUtc; GetChangesSince
                 // receives fromUtc so it can drop rows with a finer date and time.
-                departmentSelection.IntegerColumnValue(DepartmentChangedDateColumnNumber, ComparisonOperator.GreaterThan, VismaBusinessUtil.ToLocalDateLong(fromUtc));
+                departmentSelection.IntegerColumnValue(DepartmentChangedDateColumnNumber, ComparisonOperator.GreaterThanOrEqual, VismaBusinessUtil.ToLocalDateLong(fromUtc));
                 // Passing false hides departments flagged as not to be transferred, so a change
                 // feed never yields them; single lookups below pass true so a flagged department
                 // can still be found by number, key or code.
@@ -405,7 +405,7 @@ namespace ElbeDor.Connector.VismaBusiness
                 // And() joins the date condition to whatever AddEmployeeFilter added; the order
                 // assumes that filter leaves at least one condition.
                 associatenoSelection.And();
-                associatenoSelection.IntegerColumnValue((long)C.Associate.ChangedDate, ComparisonOperator.GreaterThan, VismaBusinessUtil.ToLocalDateLong(fromUtc));
+                associatenoSelection.IntegerColumnValue((long)C.Associate.ChangedDate, ComparisonOperator.GreaterThanOrEqual, VismaBusinessUtil.ToLocalDateLong(fromUtc));
                 return GetChangesSince(conn, associatenoSelection, fromUtc, AddEmployeeResultColumns, NewEmployeeFrom);
             }
         }

@@ -1,0 +1,11 @@
+using System;
+
+namespace ElbeDor.Integration
+{
+    public class ElbeDorIntegrationUtilityException : Exception
+    {
+        public ElbeDorIntegrationUtilityException(string message, Exception innerException) : base(message, innerException)
+        {
+        }
+    }
+}
