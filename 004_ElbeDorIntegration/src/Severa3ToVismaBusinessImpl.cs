@@ -20,14 +20,14 @@ namespace ElbeDor.Integration
             {
                 string codeBase = System.Reflection.Assembly.GetCallingAssembly().Location;
                 // Trims the file name from the assembly location, leaving its folder without a
-                // trailing backslash.
-                int lastSlashIndex = codeBase.LastIndexOf(@"\");
+                // trailing directory separator.
+                int lastSlashIndex = codeBase.LastIndexOf(Path.DirectorySeparatorChar);
                 path = codeBase.Remove(lastSlashIndex);
             }
             else if (!path.Contains(":"))
             {
                 string codeBase = System.Reflection.Assembly.GetCallingAssembly().Location;
-                int lastSlashIndex = codeBase.LastIndexOf(@"\");
+                int lastSlashIndex = codeBase.LastIndexOf(Path.DirectorySeparatorChar);
                 path = Path.Combine(codeBase.Remove(lastSlashIndex), path);
                 path = Path.GetFullPath(path);
             }
