@@ -1379,6 +1379,12 @@ namespace ElbeDor.Connector.Severa3.Severa3Api {
         private string GUIDField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal QuantityField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal UnitPriceField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string UserGUIDField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -1442,6 +1448,32 @@ namespace ElbeDor.Connector.Severa3.Severa3Api {
                 if ((object.ReferenceEquals(this.GUIDField, value) != true)) {
                     this.GUIDField = value;
                     this.RaisePropertyChanged("GUID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Quantity {
+            get {
+                return this.QuantityField;
+            }
+            set {
+                if ((this.QuantityField.Equals(value) != true)) {
+                    this.QuantityField = value;
+                    this.RaisePropertyChanged("Quantity");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal UnitPrice {
+            get {
+                return this.UnitPriceField;
+            }
+            set {
+                if ((this.UnitPriceField.Equals(value) != true)) {
+                    this.UnitPriceField = value;
+                    this.RaisePropertyChanged("UnitPrice");
                 }
             }
         }
@@ -1664,6 +1696,9 @@ namespace ElbeDor.Connector.Severa3.Severa3Api {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string[] CaseGUIDsField;
+        
         [System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -1671,6 +1706,19 @@ namespace ElbeDor.Connector.Severa3.Severa3Api {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string[] CaseGUIDs {
+            get {
+                return this.CaseGUIDsField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CaseGUIDsField, value) != true)) {
+                    this.CaseGUIDsField = value;
+                    this.RaisePropertyChanged("CaseGUIDs");
+                }
             }
         }
         
@@ -1816,6 +1864,9 @@ namespace ElbeDor.Connector.Severa3.Severa3Api {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string NameField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string PhaseGUIDField;
+        
         [System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -1874,6 +1925,19 @@ namespace ElbeDor.Connector.Severa3.Severa3Api {
                 if ((object.ReferenceEquals(this.NameField, value) != true)) {
                     this.NameField = value;
                     this.RaisePropertyChanged("Name");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string PhaseGUID {
+            get {
+                return this.PhaseGUIDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PhaseGUIDField, value) != true)) {
+                    this.PhaseGUIDField = value;
+                    this.RaisePropertyChanged("PhaseGUID");
                 }
             }
         }
