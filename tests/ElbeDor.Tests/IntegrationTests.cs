@@ -73,7 +73,7 @@ namespace ElbeDor.Tests
         public void NoSettingsFileWithAKeyThrows()
         {
             WriteCompany("");
-            Assert.Equal("Please, add Severa 3 API key to configuration file at configuration.appSettings with key Severa3ApiKey.", TransferAll());
+            Assert.Equal("Severa3ClientException: Please, add Severa 3 API key to configuration file at configuration.appSettings with key Severa3ApiKey.", TransferAll());
         }
 
         [Fact]
@@ -94,7 +94,7 @@ namespace ElbeDor.Tests
                 + "' /><add key='VismaBusinessApiAssociateInactiveFieldName' value='Group2' /><add key='VismaBusinessApiAssociateInactiveValue' value='1' /></appSettings></configuration>");
         }
 
-        // TransferAll in an application domain whose exe config is the test's; the message of what it threw, or null.
+        // TransferAll in an application domain whose exe config is the test's; what it threw, or null.
         private string TransferAll()
         {
             var domain = AppDomain.CreateDomain("integration", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = Path.Combine(_folder, "app.config") });
@@ -117,7 +117,7 @@ namespace ElbeDor.Tests
             }
             catch (Exception e)
             {
-                AppDomain.CurrentDomain.SetData("error", e.Message);
+                AppDomain.CurrentDomain.SetData("error", e.GetType().Name + ": " + e.Message);
             }
         }
 
