@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using ElbeDor.Connector.Severa3;
 using ElbeDor.Connector.Severa3.Severa3Api;
 using ElbeDor.Connector.VismaBusiness;
@@ -32,7 +33,8 @@ namespace ElbeDor.Integration
             var last = _settings.AppSettings.Settings[LastTransferKey];
             // With no transfer yet, everything is taken.
             DateTime since = last == null ? DateTime.MinValue : DateTime.Parse(last.Value, CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind);
-            foreach (Department department in Visma.GetDepartmentsChangedSince(since))
+            // A department met earlier as another's parent was transferred then.
+            foreach (Department department in Visma.GetDepartmentsChangedSince(since).Where(d => !_units.ContainsKey(d.NoAsString)))
             {
                 TransferDepartment(department);
             }
