@@ -85,6 +85,8 @@ namespace ElbeDor.Tests
         {
             var client = Client("<OrgUnit1 No='1' ChangedDate='20240305' ChangedTime='90000000' /><OrgUnit1 No='2' ChangedDate='20240305' ChangedTime='120000000' />");
             Assert.Equal(2L, Assert.Single(client.GetDepartmentsChangedSince(VismaBusinessUtil.ToUtc(20240305, 100000000))).No);
+            client = Client("<Associate Associateno='1' Empmonthno='1' ChangedDate='20240305' ChangedTime='90000000' /><Associate Associateno='2' Empmonthno='2' ChangedDate='20240305' ChangedTime='120000000' />");
+            Assert.Equal(2L, Assert.Single(client.GetEmployeesChangedSince(VismaBusinessUtil.ToUtc(20240305, 100000000))).AssociateNo);
         }
     }
 }
