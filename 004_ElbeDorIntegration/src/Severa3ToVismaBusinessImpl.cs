@@ -69,13 +69,17 @@ namespace ElbeDor.Integration
                         }
                         catch (ElbeDorIntegrationUtilityException ex)
                         {
-                            // Only the runtime model version mismatch is logged; other utility
-                            // exceptions are swallowed without a log entry and the loop moves on
-                            // to the next file.
+                            // The runtime model version mismatch is logged with a hint; other utility
+                            // exceptions are logged as errors, and the loop moves on to the next file.
                             if (ex.Message.Contains("Runtime model version does not match."))
                             {
                                 string s = string.Format("Integration version does not match the version of Visma Business. Please install correct integration version.");
                                 EventLog.Log(EventLog.EventLogEntryType.Information, s, 5206, 0);
+                            }
+                            else
+                            {
+                                string s = string.Format("Transfer for the settings file \"{0}\" failed: {1}", configurationFile, ex.Message);
+                                EventLog.Log(EventLog.EventLogEntryType.Error, s, 5206, 0);
                             }
                         }
                         // A file counts as found once its key is non-empty and the company exists,

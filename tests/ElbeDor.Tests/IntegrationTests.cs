@@ -88,6 +88,18 @@ namespace ElbeDor.Tests
             Assert.Empty(new Severa3Client(_severaAddress, "key1").GetAllUsers());
         }
 
+        [Fact]
+        public void VismaBusinessThatCannotBeOpenedIsLoggedAsError()
+        {
+            WriteCompany("key1");
+            File.Delete(Path.Combine(_folder, "VismaBusiness.xml"));
+            Assert.Null(TransferAll());
+            using (var log = new System.Diagnostics.EventLog("Application"))
+            {
+                Assert.Contains(log.Entries.Cast<System.Diagnostics.EventLogEntry>(), e => e.EntryType == System.Diagnostics.EventLogEntryType.Error && e.Message.Contains("could not be opened"));
+            }
+        }
+
         private void WriteCompany(string key)
         {
             File.WriteAllText(Path.Combine(_folder, "companies", "company.config"), "<configuration><appSettings><add key='Severa3ApiKey' value='" + key
