@@ -1618,7 +1618,7 @@ namespace ElbeDor.Connector.Severa3
  {
  return AddressClient.GetFirstAccountsBillingAddress(accountGuid);
  }
- catch
+ catch (FaultException<NotFoundException>)
  {
  return null;
  }
