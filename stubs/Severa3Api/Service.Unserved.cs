@@ -1,4 +1,4 @@
-// Part of the stand-in for the Severa 3 SOAP API (see Service.cs), generated from part 001's service
+// Part of the stand-in for the Severa 3 SOAP API (see Service.cs), generated from ElbeDor.Connector.Severa3's service
 // contracts: the operations that only the generated proxies forward and no code of the project calls,
 // each answered with a fault saying that the stand-in does not serve it.
 using System;

@@ -1,4 +1,4 @@
-// Stands in for the Severa 3 SOAP API service: one object serving every service contract of part 001
+// Stands in for the Severa 3 SOAP API service: one object serving every service contract of ElbeDor.Connector.Severa3
 // over in-memory stores (Store.cs) of the project's own data contracts, loaded first from the seed file
 // (Seed.cs). Each Service.<area>.cs serves the operations of its areas that Severa3Client and the
 // generated clients call; Service.Unserved.cs (generated) answers every other operation with a fault

@@ -1,4 +1,4 @@
-// Stands in for the Severa 3 SOAP API host: every service contract of part 001 (the I... interfaces in
+// Stands in for the Severa 3 SOAP API host: every service contract of ElbeDor.Connector.Severa3 (the I... interfaces in
 // ElbeDor.Connector.Severa3.Severa3Api) on one BasicHttpBinding address, as Severa3Client sends every
 // proxy to one Severa3ApiUri. A call is served only when it carries the key the host was started with
 // in the SOAP header WebServicePassword (http://soap.severa.com/), as WebServicePasswordScope sends it;
