@@ -400,13 +400,13 @@ namespace ElbeDor.Connector.VismaBusiness
         {
             using (VismaBusinessConnection conn = new VismaBusinessConnection(this.Configuration))
             {
-                var associatenoSelection = conn.UseTable(T.Associate).SelectRows();
-                AddEmployeeFilter(associatenoSelection);
+                var employeeSelection = conn.UseTable(T.Associate).SelectRows();
+                AddEmployeeFilter(employeeSelection);
                 // And() joins the date condition to whatever AddEmployeeFilter added; the order
                 // assumes that filter leaves at least one condition.
-                associatenoSelection.And();
-                associatenoSelection.IntegerColumnValue((long)C.Associate.ChangedDate, ComparisonOperator.GreaterThanOrEqual, VismaBusinessUtil.ToLocalDateLong(fromUtc));
-                return GetChangesSince(conn, associatenoSelection, fromUtc, AddEmployeeResultColumns, NewEmployeeFrom);
+                employeeSelection.And();
+                employeeSelection.IntegerColumnValue((long)C.Associate.ChangedDate, ComparisonOperator.GreaterThanOrEqual, VismaBusinessUtil.ToLocalDateLong(fromUtc));
+                return GetChangesSince(conn, employeeSelection, fromUtc, AddEmployeeResultColumns, NewEmployeeFrom);
             }
         }
 

@@ -60,12 +60,12 @@ namespace ElbeDor.Integration
                             EventLog.Log(EventLog.EventLogEntryType.Information, s, 5206, 0);
                             continue;
                         }
-                        Severa3ToVismaBusiness diknaAutodeskServerToManage = new Severa3ToVismaBusiness(sourceSettings, vismaBusinessConfiguration);
-                        diknaAutodeskServerToManage.Severa = new Severa3Client(sourceApiKey);
+                        Severa3ToVismaBusiness severa3ToVismaBusiness = new Severa3ToVismaBusiness(sourceSettings, vismaBusinessConfiguration);
+                        severa3ToVismaBusiness.Severa = new Severa3Client(sourceApiKey);
                         try
                         {
-                            diknaAutodeskServerToManage.Visma = new VismaBusinessClient(vismaBusinessConfiguration, sourceSettings);
-                            diknaAutodeskServerToManage.Transfer();
+                            severa3ToVismaBusiness.Visma = new VismaBusinessClient(vismaBusinessConfiguration, sourceSettings);
+                            severa3ToVismaBusiness.Transfer();
                         }
                         catch (ElbeDorIntegrationUtilityException ex)
                         {
@@ -73,7 +73,7 @@ namespace ElbeDor.Integration
                             // exceptions are logged as errors, and the loop moves on to the next file.
                             if (ex.Message.Contains("Runtime model version does not match."))
                             {
-                                string s = string.Format("Integration version does not match the version of Visma Business. Please install correct integration version.");
+                                string s = "Integration version does not match the version of Visma Business. Please install correct integration version.";
                                 EventLog.Log(EventLog.EventLogEntryType.Information, s, 5206, 0);
                             }
                             else
