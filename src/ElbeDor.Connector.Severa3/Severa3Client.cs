@@ -16,8 +16,8 @@ namespace ElbeDor.Connector.Severa3
  /// </summary>
  public class Severa3Client
  {
- private LeadSourceClient _leadsourceClient;
- private HourEntryClient _HourEntryClient;
+ private LeadSourceClient _leadSourceClient;
+ private HourEntryClient _hourEntryClient;
  private PricelistClient _pricelistClient;
  private TagClient _tagClient;
  private ResourceClient _resourceClient;
@@ -40,12 +40,12 @@ namespace ElbeDor.Connector.Severa3
  {
  get
  {
- if (_leadsourceClient == null)
+ if (_leadSourceClient == null)
  {
- _leadsourceClient = new LeadSourceClient(Binding, RemoteAddress);
- SetBehaviour(_leadsourceClient.Endpoint);
+ _leadSourceClient = new LeadSourceClient(Binding, RemoteAddress);
+ SetBehaviour(_leadSourceClient.Endpoint);
  }
- return _leadsourceClient;
+ return _leadSourceClient;
  }
  }
  public LeadSource[] GetActiveLeadSources()
@@ -97,12 +97,12 @@ namespace ElbeDor.Connector.Severa3
  {
  get
  {
- if (_HourEntryClient == null)
+ if (_hourEntryClient == null)
  {
- _HourEntryClient = new HourEntryClient(Binding, RemoteAddress);
- SetBehaviour(_HourEntryClient.Endpoint);
+ _hourEntryClient = new HourEntryClient(Binding, RemoteAddress);
+ SetBehaviour(_hourEntryClient.Endpoint);
  }
- return _HourEntryClient;
+ return _hourEntryClient;
  }
  }
  public HourEntry AddNewHourEntry(HourEntry hourEntry)
@@ -488,7 +488,7 @@ namespace ElbeDor.Connector.Severa3
  }
  catch (FaultException<SeveraApiException> fe)
  {
- throw new Severa3ClientException(string.Format("Severa GetActivityUserParticipants API call failed."),
+ throw new Severa3ClientException("Severa GetActivityUserParticipants API call failed.",
  fe.Message, fe.Detail.Description, fe.Detail.Source);
  }
  }
@@ -507,7 +507,7 @@ namespace ElbeDor.Connector.Severa3
  }
  catch (FaultException<SeveraApiException> fe)
  {
- throw new Severa3ClientException(string.Format("Severa GetActivityContactParticipants API call failed."),
+ throw new Severa3ClientException("Severa GetActivityContactParticipants API call failed.",
  fe.Message, fe.Detail.Description, fe.Detail.Source);
  }
  }
@@ -526,7 +526,7 @@ namespace ElbeDor.Connector.Severa3
  }
  catch (FaultException<SeveraApiException> fe)
  {
- throw new Severa3ClientException(string.Format("Severa GetActivityResourceParticipants API call failed."),
+ throw new Severa3ClientException("Severa GetActivityResourceParticipants API call failed.",
  fe.Message, fe.Detail.Description, fe.Detail.Source);
  }
  }
@@ -1125,7 +1125,7 @@ namespace ElbeDor.Connector.Severa3
  _binding.Security.Mode = BasicHttpSecurityMode.Transport;
  }
  // 1048576000 bytes is 1000 × 1048576, that is 1000 MiB. This lets very large lists and PDF
- // payloads come back in one reply. The same figure caps single string values on line 1070.
+ // payloads come back in one reply. The same figure caps single string values on the next line.
  _binding.MaxReceivedMessageSize = 1048576000;
  _binding.ReaderQuotas.MaxStringContentLength = 1048576000;
  // Ten minutes of receive time applies to every client created here, because they all share this
@@ -1187,10 +1187,10 @@ namespace ElbeDor.Connector.Severa3
  {
  // Read again on every call, with no caching. A non-numeric value makes int.Parse throw
  // FormatException from inside SetBehaviour, the first time a service client is built.
- var mottws = ConfigurationManager.AppSettings["MaxItemsInObjectGraph"];
- if (!string.IsNullOrEmpty(mottws))
+ var setting = ConfigurationManager.AppSettings["MaxItemsInObjectGraph"];
+ if (!string.IsNullOrEmpty(setting))
  {
- return int.Parse(mottws);
+ return int.Parse(setting);
  }
  // With no setting, the limit is int.MaxValue, so the serializer puts no practical cap on the
  // number of objects in a reply.
@@ -1222,7 +1222,7 @@ namespace ElbeDor.Connector.Severa3
  // Only operations that use DataContractSerializer carry this behaviour. Others are skipped by the
  // null check.
  var serializerBehavior =
- operationDescription.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+ operationDescription.Behaviors.Find<DataContractSerializerOperationBehavior>();
  if (serializerBehavior != null)
  {
  serializerBehavior.MaxItemsInObjectGraph = MaxItemsInObjectGraph;
@@ -1339,8 +1339,7 @@ namespace ElbeDor.Connector.Severa3
  /// </summary>
  public Account AddNewAccount(Account account)
  {
- var compuer = new Company();
- return AddNewAccount(account, compuer);
+ return AddNewAccount(account, new Company());
  }
  public Account AddNewAccount(Account account, Company company)
  {
@@ -1753,29 +1752,29 @@ namespace ElbeDor.Connector.Severa3
  }
  public BusinessUnit[] GetBusinessUnitsChangedSince(DateTime fromUtc, BusinessUnitGetOptions options)
  {
- BusinessUnit[] busunits;
+ BusinessUnit[] businessUnits;
  using (new WebServicePasswordScope<IBusinessUnit>(Severa3ApiKey, BusinessUnitClient))
  {
- var bus = new List<BusinessUnit>();
+ var copy = new List<BusinessUnit>();
  try
  {
  // The first argument is always null from this wrapper.
- busunits = BusinessUnitClient.GetBusinessUnitsChangedSince(null, fromUtc, (int)options);
+ businessUnits = BusinessUnitClient.GetBusinessUnitsChangedSince(null, fromUtc, (int)options);
  // The reply is copied into a new array, so the caller receives a separate array from the one the
  // proxy returned.
- foreach (var businessUnit in busunits)
+ foreach (var businessUnit in businessUnits)
  {
- bus.Add(businessUnit);
+ copy.Add(businessUnit);
  }
- busunits = bus.ToArray();
+ businessUnits = copy.ToArray();
  }
  catch (FaultException<SeveraApiException> fe)
  {
- throw new Severa3ClientException(string.Format("Severa GetBusinessUnitsChangedSince API call failed."),
+ throw new Severa3ClientException("Severa GetBusinessUnitsChangedSince API call failed.",
  fe.Message, fe.Detail.Description, fe.Detail.Source);
  }
  }
- return busunits;
+ return businessUnits;
  }
  #endregion
  #region Case
@@ -2664,7 +2663,7 @@ namespace ElbeDor.Connector.Severa3
  }
  catch (FaultException<SeveraApiException> fe)
  {
- throw new Severa3ClientException(string.Format("Severa GetAllOverTime API call failed."),
+ throw new Severa3ClientException("Severa GetAllOverTime API call failed.",
  fe.Message, fe.Detail.Description, fe.Detail.Source);
  }
  }
@@ -3097,20 +3096,20 @@ namespace ElbeDor.Connector.Severa3
  {
  // The List constructor throws ArgumentNullException if the service returns null. The second
  // argument is true here and false in GetUsers.
- return (new List<User>(UserClient.GetAllUsers(null, true)));
+ return new List<User>(UserClient.GetAllUsers(null, true));
  }
  }
  public List<User> GetUsers(bool requireCode = false)
  {
  using (new WebServicePasswordScope<IUser>(Severa3ApiKey, UserClient))
  {
- var u = UserClient.GetAllUsers(null, false);
+ var allUsers = UserClient.GetAllUsers(null, false);
  // With requireCode, users whose Code is null or empty are dropped, and only users with a code are
  // returned.
  if (requireCode)
  {
  var users = new List<User>();
- foreach (var user in u)
+ foreach (var user in allUsers)
  {
  if (!string.IsNullOrEmpty(user.Code))
  {
@@ -3119,7 +3118,7 @@ namespace ElbeDor.Connector.Severa3
  }
  return users;
  }
- return new List<User>(u);
+ return new List<User>(allUsers);
  }
  }
  public User GetUserByGuid(string guid)

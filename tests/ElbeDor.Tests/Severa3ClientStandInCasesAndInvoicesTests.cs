@@ -8,12 +8,12 @@ using Xunit;
 
 namespace ElbeDor.Tests
 {
-    public class Severa3ClientStandInPart2Tests : IClassFixture<Severa3ApiFixture>
+    public class Severa3ClientStandInCasesAndInvoicesTests : IClassFixture<Severa3ApiFixture>
     {
         private readonly Severa3ApiFixture _api;
         private readonly Severa3Client _client;
 
-        public Severa3ClientStandInPart2Tests(Severa3ApiFixture api)
+        public Severa3ClientStandInCasesAndInvoicesTests(Severa3ApiFixture api)
         {
             _api = api;
             _client = new Severa3Client(api.Address, Severa3ApiFixture.Key);
