@@ -1633,4 +1633,3 @@ namespace ElbeDor.Connector.Severa3.Severa3Api
     }
   }
 }
-#pragma warning restore
